@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Energiemonitor.Tests
+{
+    public class KonfigurationTests
+    {
+        const string Kosten = "01.01.2020 120,00 0,25 150,00 0,125 10,00 60,00 2,00\n";
+
+        [Fact]
+        public void GespeicherteKostenZeigenDieNeuesteGueltigeZeile()
+        {
+            Hilfen.Ordner(kosten: Kosten.Trim());
+            Form1 form = Hilfen.Start();
+            string neu = Kosten + "01.06.2024 130,00 0,30 160,00 0,14 10,00 70,00 2,50\n"
+                + "01.01.2025  1,00 1,00 1,00 1,00 1,00 1,00\n01.01.2037 1,00 1,00 1,00 1,00 1,00 1,00 1,00\n";
+            Hilfen.BeiDialog(dialog =>
+            {
+                Hilfen.Element<TextBox>(dialog, "TextBoxInhalt").Text = neu;
+                Hilfen.Element<Button>(dialog, "ButtonSpeichern").PerformClick();
+            });
+
+            Hilfen.Klick(form, "ButtonKostenBearbeiten");
+
+            Assert.Equal(neu, File.ReadAllText("Kosten.txt"));
+            Assert.Equal("0,3 €/kWh", Hilfen.Text(form, "LabelStromArbeitspreis"));
+            Assert.Equal("130 €", Hilfen.Text(form, "LabelstromGrundpreis"));
+            Assert.Equal("70 €", Hilfen.Text(form, "LabelWassergrundpreis"));
+            form.Close();
+        }
+
+        [Fact]
+        public void AbbrechenLaesstDieDateiWieSieWar()
+        {
+            Hilfen.Ordner(kosten: Kosten.Trim());
+            Form1 form = Hilfen.Start();
+            Hilfen.BeiDialog(dialog =>
+            {
+                Hilfen.Element<TextBox>(dialog, "TextBoxInhalt").Text = "01.06.2024 130,00 0,30 160,00 0,14 10,00 70,00 2,50";
+                Hilfen.Element<Button>(dialog, "ButtonAbbrechen").PerformClick();
+            });
+
+            Hilfen.Klick(form, "ButtonKostenBearbeiten");
+
+            Assert.Equal(Kosten, File.ReadAllText("Kosten.txt"));
+            Assert.Equal("0,25 €/kWh", Hilfen.Text(form, "LabelStromArbeitspreis"));
+            form.Close();
+        }
+    }
+}
