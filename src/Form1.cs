@@ -397,7 +397,7 @@ namespace Energiemonitor
         }
 
         // Holt daten.txt vom Webserver und hängt die Datensätze an, die neuer sind als der neueste gespeicherte
-        internal void DatenAbholen()
+        void DatenAbholen()
         {
             UInt32 neuester = Daten.Count > 0 ? Daten[Daten.Count - 1].UTC : 0;
             List<string> neueZeilen = new List<string>();
