@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using ZedGraph;
@@ -108,6 +110,60 @@ namespace Energiemonitor.Tests
             liste.SelectedIndex = 0;
 
             Assert.Equal(new[] { "Strom", "Heizungsraum" }, Grafik(form).CurveList.Select(k => k.Label.Text));
+            form.Close();
+        }
+
+        [Fact]
+        public void KlickInDieGrafikZeigtDenNaechstenPunktImTitel()
+        {
+            Hilfen.Ordner();
+            File.WriteAllLines("Daten.txt", new[] {
+                Hilfen.Zeile(Heute.AddHours(6), 1000, 100, 10),
+                Hilfen.Zeile(Heute.AddHours(9), 1400, 100, 10),
+                Hilfen.Zeile(Heute.AddHours(12), 1650, 100, 10),
+                Hilfen.Zeile(Heute.AddHours(15), 2000, 100, 10) });
+            Form1 form = Hilfen.Start();
+            Hilfen.Element<ComboBox>(form, "ComboBoxZeitraum").SelectedIndex = 0;
+            Hilfen.Klick(form, "ButtonKurveStrom");
+            Application.DoEvents();
+            ZedGraphControl grafik = Hilfen.Element<ZedGraphControl>(form, "zedGraphControl1");
+            PointF punkt = grafik.GraphPane.GeneralTransform(new XDate(Heute.AddHours(12)), 250, CoordType.AxisXYScale);
+
+            // Wie ein Mausklick des Benutzers: das Steuerelement löst sein MouseClick-Ereignis aus
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grafik, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)Math.Round(punkt.X), (int)Math.Round(punkt.Y), 0) });
+
+            Assert.Equal("Strom: " + Heute.ToString("dd.MM.yyyy") + " 12:00  250", grafik.GraphPane.Title.Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void ZeitraeumeSetzenBeideKalender()
+        {
+            Hilfen.Ordner();
+            Form1 form = Hilfen.Start();
+            ComboBox zeitraum = Hilfen.Element<ComboBox>(form, "ComboBoxZeitraum");
+            DateTimePicker start = Hilfen.Element<DateTimePicker>(form, "dateTimePicker1");
+            DateTimePicker ende = Hilfen.Element<DateTimePicker>(form, "dateTimePicker2");
+            DateTime[][] gewaehlt = new DateTime[8][];
+            for (int i = 0; i < 8; i++)
+            {
+                zeitraum.SelectedIndex = i;
+                gewaehlt[i] = new[] { start.Value, ende.Value };
+            }
+
+            Assert.Equal(new[] { Heute, Heute }, gewaehlt[0]);
+            Assert.Equal(new[] { Heute.AddDays(-1), Heute.AddDays(-1) }, gewaehlt[1]);
+            DateTime montag = gewaehlt[2][0];
+            Assert.Equal(DayOfWeek.Monday, montag.DayOfWeek);
+            Assert.InRange((Heute - montag).Days, 0, 6);
+            Assert.Equal(Heute, gewaehlt[2][1]);
+            Assert.Equal(new[] { montag.AddDays(-7), montag.AddDays(-1) }, gewaehlt[3]);
+            Assert.Equal(new[] { new DateTime(Heute.Year, Heute.Month, 1), Heute }, gewaehlt[4]);
+            DateTime vormonat = Heute.AddMonths(-1);
+            Assert.Equal(new[] { new DateTime(vormonat.Year, vormonat.Month, 1), new DateTime(vormonat.Year, vormonat.Month, DateTime.DaysInMonth(vormonat.Year, vormonat.Month)) }, gewaehlt[5]);
+            Assert.Equal(new[] { new DateTime(Heute.Year, 1, 1), Heute }, gewaehlt[6]);
+            Assert.Equal(new[] { new DateTime(Heute.Year - 1, 1, 1), new DateTime(Heute.Year - 1, 12, 31) }, gewaehlt[7]);
             form.Close();
         }
     }

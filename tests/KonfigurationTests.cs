@@ -48,5 +48,30 @@ namespace Energiemonitor.Tests
             Assert.Equal("0,25 €/kWh", Hilfen.Text(form, "LabelStromArbeitspreis"));
             form.Close();
         }
+
+        [Fact]
+        public void GespeicherteAblesungErscheintSofortInDerStatistik()
+        {
+            Hilfen.Ordner();
+            DateTime heute = DateTime.Today;
+            File.WriteAllLines("Daten.txt", new[] {
+                Hilfen.Zeile(heute.AddDays(-1).AddHours(10), 5000, 100, 10),
+                Hilfen.Zeile(heute.AddDays(-1).AddHours(11), 8000, 100, 10) });
+            Form1 form = Hilfen.Start();
+            string abgelesen = heute.AddDays(-2).ToString("dd.MM.yyyy");
+            Hilfen.BeiDialog(dialog =>
+            {
+                TextBox inhalt = Hilfen.Element<TextBox>(dialog, "TextBoxInhalt");
+                inhalt.Text += abgelesen + " 2000 " + abgelesen + " 600 " + abgelesen + " 150\n";
+                Hilfen.Element<Button>(dialog, "ButtonSpeichern").PerformClick();
+            });
+
+            Hilfen.Klick(form, "ButtonAblesungenBearbeiten");
+
+            Assert.Equal("2000,00 kWh", Hilfen.Text(form, "LabelAblStrom"));
+            Assert.Equal(abgelesen, Hilfen.Text(form, "LabelAblStromVom"));
+            Assert.Equal("2003,00 kWh", Hilfen.Text(form, "LabelzaehlerstandStrm"));
+            form.Close();
+        }
     }
 }
