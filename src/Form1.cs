@@ -433,7 +433,15 @@ namespace Energiemonitor
             {
                 dialog.FileName = "Export.csv";
                 dialog.Filter = "CSV-Dateien (*.csv)|*.csv";
-                if (dialog.ShowDialog(this) == DialogResult.OK) Exportieren(dialog.FileName);
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                try
+                {
+                    Exportieren(dialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Daten exportieren");
+                }
             }
         }
 
@@ -451,13 +459,24 @@ namespace Energiemonitor
             }
         }
 
+        // Eine gespeicherte Datei, die das Programm nicht lesen kann, bekommt ihren alten Inhalt zurück
         void Bearbeiten(string datei)
         {
+            byte[] alt = File.ReadAllBytes(datei);
             using (DateiBearbeiten dialog = new DateiBearbeiten(datei))
             {
                 if (dialog.ShowDialog(this) != DialogResult.OK) return;
             }
-            KonfigurationEinlesen();
+            try
+            {
+                KonfigurationEinlesen();
+            }
+            catch (Exception ex)
+            {
+                File.WriteAllBytes(datei, alt);
+                KonfigurationEinlesen();
+                MessageBox.Show(ex.Message + "\n" + datei + " bleibt, wie sie war.", datei + " bearbeiten");
+            }
             StatistikBerechnen();
         }
 

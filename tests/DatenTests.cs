@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -95,6 +96,32 @@ namespace Energiemonitor.Tests
                 "Datum;Uhrzeit;Strom in kWh;Gas in m³;Wasser in m³;Aussen;HeizungVorlauf;HeizungRücklauf;BoilerEinlass;BoilerAuslass;AbgasHeizung;AbgasBoiler;Heizungsraum",
                 "01.01.2026;12:00:00;1,000;1,00;0,010;20;20;20;20;20;20;20;20",
                 "02.01.2026;08:15:00;24600,075;8200,06;415,003;-5;55;42;12;48;90;70;17" }, File.ReadAllLines("Export.csv"));
+            form.Close();
+        }
+
+        [Fact]
+        public void ExportInEineGesperrteDateiZeigtMeldung()
+        {
+            Hilfen.Ordner();
+            Form1 form = Hilfen.Start();
+            string meldung = null;
+            using (new FileStream("Export.csv", FileMode.Create, FileAccess.ReadWrite, FileShare.None))
+            {
+                Hilfen.BeiDialog(dialog =>
+                {
+                    Hilfen.BeiDialog(frage =>
+                    {
+                        Hilfen.BeiDialog(fenster => { meldung = fenster.Text; fenster.Close(); });
+                        ((Button)frage.AcceptButton).PerformClick();
+                    });
+                    dialog.Controls.OfType<ComboBox>().Single(feld => feld.Text == "Export.csv").Text = Path.GetFullPath("Export.csv");
+                    ((Button)dialog.AcceptButton).PerformClick();
+                });
+
+                Hilfen.Klick(form, "ButtonDatenExport");
+            }
+
+            Assert.Equal("Daten exportieren", meldung);
             form.Close();
         }
     }

@@ -64,14 +64,14 @@ namespace Energiemonitor.Tests
             button.PerformClick();
         }
 
-        // Führt aktion mit dem nächsten modalen Fenster aus, sobald es offen ist
+        // Führt aktion mit dem zuletzt geöffneten modalen Fenster aus, sobald eines offen ist
         public static void BeiDialog(Action<Form> aktion)
         {
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                 if (dialog == null) return;
                 timer.Stop();
                 aktion(dialog);

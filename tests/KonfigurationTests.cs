@@ -50,6 +50,28 @@ namespace Energiemonitor.Tests
         }
 
         [Fact]
+        public void UnlesbareZeileWirdNichtGespeichert()
+        {
+            Hilfen.Ordner();
+            string alt = File.ReadAllText("Ablesungen.txt");
+            Form1 form = Hilfen.Start();
+            string meldung = null;
+            Hilfen.BeiDialog(dialog =>
+            {
+                Hilfen.Element<TextBox>(dialog, "TextBoxInhalt").Text += "01.02.2020 1200 01.02.2020 540,5 01.02.2020 110\n";
+                Hilfen.BeiDialog(fenster => { meldung = fenster.Text; fenster.Close(); });
+                Hilfen.Element<Button>(dialog, "ButtonSpeichern").PerformClick();
+            });
+
+            Hilfen.Klick(form, "ButtonAblesungenBearbeiten");
+
+            Assert.Equal("Ablesungen.txt bearbeiten", meldung);
+            Assert.Equal(alt, File.ReadAllText("Ablesungen.txt"));
+            Assert.Equal("1000 kWh", Hilfen.Text(form, "LabelAblesungenStrom"));
+            form.Close();
+        }
+
+        [Fact]
         public void GespeicherteAblesungErscheintSofortInDerStatistik()
         {
             Hilfen.Ordner();
