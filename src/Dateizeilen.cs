@@ -65,7 +65,7 @@ namespace Energiemonitor
         public float StromGrundpreis;
         public float StromArbeitspreis;
         public float GasGrundpreis;
-        public float Gararbeitspreis;
+        public float GasArbeitspreis;
         public float WasserGrundpreis;
         public float WasserArbeitspreis;
         public float GasUmrechnungsfaktor;
@@ -90,7 +90,7 @@ namespace Energiemonitor
             StromGrundpreis = (float)Convert.ToDouble(teile[1]);
             StromArbeitspreis = (float)Convert.ToDouble(teile[2]);
             GasGrundpreis = (float)Convert.ToDouble(teile[3]);
-            Gararbeitspreis = (float)Convert.ToDouble(teile[4]);
+            GasArbeitspreis = (float)Convert.ToDouble(teile[4]);
             // The file column order differs from the field declaration order: gas conversion
             // factor is column 5, water prices are columns 6 and 7.
             GasUmrechnungsfaktor = (float)Convert.ToDouble(teile[5]);

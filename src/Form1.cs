@@ -68,7 +68,7 @@ namespace Energiemonitor
             {
                 LabelStromArbeitspreis.Text = kosten.StromArbeitspreis + " €/kWh";
                 LabelstromGrundpreis.Text = kosten.StromGrundpreis + " €";
-                LabelGasArbeitspreis.Text = kosten.Gararbeitspreis + " €/kWh";
+                LabelGasArbeitspreis.Text = kosten.GasArbeitspreis + " €/kWh";
                 LabelGasGrundpreis.Text = kosten.GasGrundpreis + " €";
                 LabelWasserArbeitspreis.Text = kosten.WasserArbeitspreis + " €/m³";
                 LabelWassergrundpreis.Text = kosten.WasserGrundpreis + " €";
@@ -259,7 +259,7 @@ namespace Energiemonitor
                 double tage = (DateTime.Today - seit).Days;
                 double[] monatlich = { abschlag.Strom, abschlag.Gas, abschlag.Wasser };
                 double[] grundpreis = { kosten.StromGrundpreis, kosten.GasGrundpreis, kosten.WasserGrundpreis };
-                double[] arbeitspreis = { kosten.StromArbeitspreis, kosten.GasUmrechnungsfaktor * kosten.Gararbeitspreis, kosten.WasserArbeitspreis };
+                double[] arbeitspreis = { kosten.StromArbeitspreis, kosten.GasUmrechnungsfaktor * kosten.GasArbeitspreis, kosten.WasserArbeitspreis };
                 double konto = monatlich[m] * 12 * tage / 365 - (grundpreis[m] * tage / 365 + verbrauch * arbeitspreis[m]);
                 kontostand[m].Text = konto.ToString("0.00") + " €";
             }
