@@ -78,11 +78,11 @@ namespace Energiemonitor
 
             if (teile[1] == "") return;
 
-            DateTime riffdate = DateTime.Parse(teile[0]);
+            DateTime datum = DateTime.Parse(teile[0]);
             DateTime unixdatum = new DateTime(1970, 1, 1);
             // Seconds since 1970-01-01 with no time-zone conversion, so a parsed local date counts
             // as if it were UTC; 1970-01-02 gives 86400.
-            TimeSpan differenz = new TimeSpan(riffdate.Ticks - unixdatum.Ticks);
+            TimeSpan differenz = new TimeSpan(datum.Ticks - unixdatum.Ticks);
             // Convert.ToInt32 rounds to the nearest integer and throws OverflowException for dates
             // after early 2038; a date before 1970 gives a negative number that wraps to a large
             // UInt32.
@@ -117,19 +117,19 @@ namespace Energiemonitor
             if (teile.Length < 6) return;
             if (teile[1] == "") return;
 
-            DateTime riffdate = DateTime.Parse(teile[0]);
+            DateTime datum = DateTime.Parse(teile[0]);
             DateTime unixdatum = new DateTime(1970, 1, 1);
-            TimeSpan differenz = new TimeSpan(riffdate.Ticks - unixdatum.Ticks);
+            TimeSpan differenz = new TimeSpan(datum.Ticks - unixdatum.Ticks);
             DatumStrom = (UInt32)Convert.ToInt32(differenz.TotalSeconds);
             StandStrom = (UInt32)Convert.ToInt32(teile[1]);
 
-            riffdate = DateTime.Parse(teile[2]);
-            differenz = new TimeSpan(riffdate.Ticks - unixdatum.Ticks);
+            datum = DateTime.Parse(teile[2]);
+            differenz = new TimeSpan(datum.Ticks - unixdatum.Ticks);
             DatumGas = (UInt32)Convert.ToInt32(differenz.TotalSeconds);
             StandGas = (UInt32)Convert.ToInt32(teile[3]);
 
-            riffdate = DateTime.Parse(teile[4]);
-            differenz = new TimeSpan(riffdate.Ticks - unixdatum.Ticks);
+            datum = DateTime.Parse(teile[4]);
+            differenz = new TimeSpan(datum.Ticks - unixdatum.Ticks);
             DatumWasser = (UInt32)Convert.ToInt32(differenz.TotalSeconds);
             StandWasser = (UInt32)Convert.ToInt32(teile[5]);
         }
@@ -149,9 +149,9 @@ namespace Energiemonitor
             if (teile.Length < 4) return;
             if (teile[1] == "") return;
 
-            DateTime riffdate = DateTime.Parse(teile[0]);
+            DateTime datum = DateTime.Parse(teile[0]);
             DateTime unixdatum = new DateTime(1970, 1, 1);
-            TimeSpan differenz = new TimeSpan(riffdate.Ticks - unixdatum.Ticks);
+            TimeSpan differenz = new TimeSpan(datum.Ticks - unixdatum.Ticks);
 
             Datum = (UInt32)Convert.ToInt32(differenz.TotalSeconds);
             Strom = (float)Convert.ToDouble(teile[1]);
